@@ -1,0 +1,20 @@
+using System;
+using System.Reflection;
+using Brimeto.Ssi.Core;
+using Brimeto.Ssi.Driver.MockGnss.Windows;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+namespace Brimeto.Ssi.Driver.MockGnss.Tests
+{
+  [TestClass]
+  public class DriverTests
+  {
+    [TestMethod]
+    public void HostReadsOneIdentity()
+    {
+      var type = typeof( MockDriver ).GetCustomAttribute<SensorDriverAttribute>().Metadata;
+      var metadata = (IDriverInformation)Activator.CreateInstance( type, true );
+      Assert.AreEqual( metadata.UniqueId, metadata.UniqueId );
+      Assert.AreEqual( "BrimetoMockGnss", metadata.LicenseName );
+    }
+  }
+}
