@@ -16,5 +16,11 @@ namespace Brimeto.Ssi.Driver.MockGnss.Tests
       Assert.AreEqual( metadata.UniqueId, metadata.UniqueId );
       Assert.AreEqual( "BrimetoMockGnss", metadata.LicenseName );
     }
+    [TestMethod]
+    public void DriverOffersNoTransformations()
+    {
+      var driver = (MockDriver)Activator.CreateInstance( typeof( MockDriver ), BindingFlags.NonPublic | BindingFlags.Instance, null, [ null ], null );
+      Assert.IsNull( driver.TransformationFactory );
+    }
   }
 }
